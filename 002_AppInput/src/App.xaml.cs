@@ -1,0 +1,34 @@
+using System;
+using System.Windows;
+using System.Windows.Input;
+using System.Windows.Controls;
+using Microsoft.FSharp.Core;
+
+namespace App.Input
+{
+    internal static class GestureFunctions
+    {
+        [Serializable]
+        internal class AsKeyGesture : FSharpFunc<InputGesture, FSharpOption<KeyGesture>>
+        {
+            internal AsKeyGesture()
+            {
+            }
+
+            public override FSharpOption<KeyGesture> Invoke(InputGesture _arg1)
+            {
+                object value = _arg1;
+                // The "as" cast yields null for non-key gestures rather than throwing.
+                KeyGesture gesture = value as KeyGesture;
+                if (gesture != null)
+                {
+                    KeyGesture gesture2 = gesture;
+                    return FSharpOption<KeyGesture>.Some(gesture2);
+                }
+                // Returning null is how FSharpOption represents None, so callers see None for
+                // mouse or any other non-key gestures, and also for a null input.
+                return null;
+            }
+        }
+    }
+}

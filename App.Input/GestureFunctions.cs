@@ -15,15 +15,13 @@ namespace App.Input
             {
             }
 
-            public override FSharpOption<KeyGesture> Invoke(InputGesture _arg1)
+            public override FSharpOption<KeyGesture> Invoke(InputGesture inputGesture)
             {
-                object value = _arg1;
                 // The "as" cast yields null for non-key gestures rather than throwing.
-                KeyGesture gesture = value as KeyGesture;
+                KeyGesture gesture = inputGesture as KeyGesture;
                 if (gesture != null)
                 {
-                    KeyGesture gesture2 = gesture;
-                    return FSharpOption<KeyGesture>.Some(gesture2);
+                    return FSharpOption<KeyGesture>.Some(gesture);
                 }
                 // Returning null is how FSharpOption represents None, so callers see None for
                 // mouse or any other non-key gestures, and also for a null input.

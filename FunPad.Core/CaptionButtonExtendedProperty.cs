@@ -47,17 +47,17 @@ namespace FunPad.Core
         /// No default metadata is given, so until set the attached value reads as
         /// WindowState.Normal, which shows Maximize and hides Restore.
         /// </summary>
-        internal static DependencyProperty ownerWindowStateProperty = DependencyProperty.RegisterAttached("OwnerWindowState", typeof(WindowState), typeof(CaptionButtonExtendedProperty));
+        internal static DependencyProperty OwnerWindowStateProperty = DependencyProperty.RegisterAttached("OwnerWindowState", typeof(WindowState), typeof(CaptionButtonExtendedProperty));
 
         public static void SetOwnerWindowState(DependencyObject dpObj, WindowState windowState)
         {
-            dpObj.SetValue(CaptionButtonExtendedProperty.ownerWindowStateProperty, windowState);
+            dpObj.SetValue(CaptionButtonExtendedProperty.OwnerWindowStateProperty, windowState);
         }
 
         public static WindowState GetOwnerWindowState(DependencyObject dpObj)
         {
             // Gets and returns the value of the property from the control
-            return (WindowState)dpObj.GetValue(CaptionButtonExtendedProperty.ownerWindowStateProperty);
+            return (WindowState)dpObj.GetValue(CaptionButtonExtendedProperty.OwnerWindowStateProperty);
         }
     }
 }
